@@ -32,6 +32,8 @@ namespace ReadXMLFile
                         break;
                 }
             }
+            // Closing the reader releases the file before the wait below.
+            textReader.Close();
             // Waits for Enter so the console window stays open.
             Console.ReadLine();
         }
